@@ -99,13 +99,19 @@ namespace Expenses
         }
         private void txtValueNet_TextChanged(object sender, EventArgs e)
         {
-            // Both parts start at zero so a blank or unparsable box counts as nothing. If net
-            // parses and VAT then fails, net keeps its parsed value and only VAT stays zero.
+            // Both parts start at zero and are parsed apart, so a blank or unparsable box counts
+            // as nothing while the other box still counts.
             Double net = 0.00;
             Double vat = 0.00;
             try
             {
                 net = Conversions.ToDouble(txtValueNet.Text);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 vat = Conversions.ToDouble(txtValueVAT.Text);
             }
             catch (Exception)
@@ -187,10 +193,11 @@ namespace Expenses
                 btnClear.PerformClick();
             }
             // Because KeyPreview is on, Ctrl+C copies the reference even when focus is in another
-            // text box.
+            // text box; marking the key handled keeps that box from copying its own selection over it.
             if (e.Control && e.KeyCode == Keys.C)
             {
                 btnCopy.PerformClick();
+                e.Handled = true;
             }
         }
     }
