@@ -193,7 +193,7 @@ namespace Expenses
                 btnClear.PerformClick();
             }
             // Because KeyPreview is on, Ctrl+C copies the reference even when focus is in another
-            // text box; marking the key handled keeps that box from copying its own selection over it.
+            // text box; marking the key handled keeps that box from copying its selection over it.
             if (e.Control && e.KeyCode == Keys.C)
             {
                 btnCopy.PerformClick();
