@@ -64,6 +64,10 @@ namespace Expenses.Tests
 
             loaded.Delete();
             Assert.False(File.Exists(file.FullName));
+
+            Currency unsaved = new Currency();
+            unsaved.Set("Euro", "E", 1.15);
+            Assert.ThrowsAny<IOException>(() => unsaved.Create(new FileInfo(Path.Combine(folder, "missing", "EUR"))));
         }
 
         [Fact]

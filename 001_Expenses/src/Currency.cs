@@ -40,16 +40,10 @@ namespace Expenses
 
 		public void Save()
 		{
-			try
+			using (StreamWriter Input = new StreamWriter(CurrencyFile.FullName))
 			{
-				using (StreamWriter Input = new StreamWriter(CurrencyFile.FullName))
-				{
-					Input.WriteLine(LongName);
-					Input.WriteLine(Value.ToString());
-				}
-			}
-			catch
-			{
+				Input.WriteLine(LongName);
+				Input.WriteLine(Value.ToString());
 			}
 		}
 

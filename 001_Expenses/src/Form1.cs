@@ -71,7 +71,7 @@ namespace Expenses
             dtEmployees.Rows.Add(new object[] { "115", "Ollie", "Olson", "Violet Vanes", "Human Resources" });
             dtEmployees.Rows.Add(new object[] { "116", "Petula", "Phillips", "Yen Young", "Finance" });
             dtEmployees.Rows.Add(new object[] { "117", "Quentin", "Queens", "Miles Milson", "Marketing" });
-            dtEmployees.Rows.Add(new object[] { "118", "Rachel", "Jerry James", "Product Development" });
+            dtEmployees.Rows.Add(new object[] { "118", "Rachel", "", "Jerry James", "Product Development" });
             dtEmployees.Rows.Add(new object[] { "119", "Steve", "Standers", "Lucy Luppersworth", "Sales" });
             dtEmployees.Rows.Add(new object[] { "120", "Terry", "Tripp", "Lucy Luppersworth", "Sales" });
             dtEmployees.Rows.Add(new object[] { "121", "Ursula", "Ullman", "Yen Young", "Finance" });

@@ -31,6 +31,7 @@ namespace Expenses
                 AppData = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\") + 1);
 
             string[] Files = Directory.GetFiles(AppData + "\\Languages");
+            Array.Resize(ref Languages, Math.Max(Languages.Length, nrLangs + Files.Length));
 
             for (int i = 0; i < Files.Length; i++)
             {
@@ -46,9 +47,13 @@ namespace Expenses
                     while (!LangFile.EndOfStream)
                     {
                         string Line = LangFile.ReadLine();
+                        if (Line.LastIndexOf("=") == -1)
+                            continue;
 
                         string Original = Line.Substring(0, Line.LastIndexOf("="));
                         string Translated = Line.Substring(Line.LastIndexOf("=") + 1);
+                        if (Languages[nrLangs].nrWords == Languages[nrLangs].Words.Length)
+                            Array.Resize(ref Languages[nrLangs].Words, Languages[nrLangs].nrWords * 2);
 
                         Languages[nrLangs].Words[Languages[nrLangs].nrWords] = new Word();
                         Languages[nrLangs].Words[Languages[nrLangs].nrWords].Original = Original;
@@ -163,7 +168,11 @@ namespace Expenses
                 }
             }
 
-            StreamWriter WriteToFile = new StreamWriter("Languages\\English");
+            string AppData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Expenses";
+            if (Settings.Default.Portable)
+                AppData = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\") + 1);
+
+            StreamWriter WriteToFile = new StreamWriter(AppData + "\\Languages\\English");
             try
             {
                 for (int i = 0; i < Languages[0].nrWords; i++)

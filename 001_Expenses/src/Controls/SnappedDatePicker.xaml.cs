@@ -44,11 +44,12 @@ namespace Expenses.Controls
 
         private DateTime date;
 
+        private static readonly DependencyProperty dateProperty = DependencyProperty.Register("Date", typeof(DateTime), typeof(SnappedDatePicker), new PropertyMetadata(DateTime.Today));
         public static DependencyProperty DateProperty
         {
             get
             {
-                return DependencyProperty.Register("Date", typeof(DateTime), typeof(DatePicker), new PropertyMetadata(DateTime.Today));
+                return dateProperty;
             }
         }
 
@@ -83,8 +84,10 @@ namespace Expenses.Controls
 
         public void SetDate(DateTime date)
         {
-            YearComboBox.Items.Add(date.Year.ToString());
-            YearComboBox.Items.Add((date.Year - 1).ToString());
+            if (!YearComboBox.Items.Contains(date.Year.ToString()))
+                YearComboBox.Items.Add(date.Year.ToString());
+            if (!YearComboBox.Items.Contains((date.Year - 1).ToString()))
+                YearComboBox.Items.Add((date.Year - 1).ToString());
             // Items are strings, so the year must be matched as a string.
             YearComboBox.SelectedValue = date.Year.ToString();          
             // Month items are zero-based: January is index 0.

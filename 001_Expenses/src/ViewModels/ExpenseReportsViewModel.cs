@@ -356,10 +356,10 @@ namespace Expenses.ViewModels
                                                     };
             SavedExpenseReports = new ObservableCollection<ExpenseReportViewModel>(expenseReportViewModels);
 
-            // These assign the backing fields directly. An empty list gives a count of 0 and a
-            // total of 0.
-            this.numberSaved = SavedExpenseReports.Count();
-            this.amountSaved = Convert.ToDecimal(SavedExpenseReports.Select(e => e.Amount).Sum());
+            // These go through the properties, so bound views are notified. An empty list gives a
+            // count of 0 and a total of 0.
+            this.NumberSaved = SavedExpenseReports.Count();
+            this.AmountSaved = Convert.ToDecimal(SavedExpenseReports.Select(e => e.Amount).Sum());
             // Each report costs one extra service call, awaited one after another, so load time
             // grows with the number of reports.
             foreach (ExpenseReportViewModel report in SavedExpenseReports)
@@ -465,10 +465,10 @@ namespace Expenses.ViewModels
 
             // Totals are worked out after the loop over the same collection. Empty input gives
             // zeros.
-            this.numberPending = PendingExpenseReports.Count();
-            this.amountPending = Convert.ToDecimal(PendingExpenseReports.Select(e => e.Amount).Sum());
-            this.amountOwedToEmployee = Convert.ToDecimal(PendingExpenseReports.Select(e => e.OwedToEmployee).Sum());
-            this.amountOwedToCreditCard = Convert.ToDecimal(PendingExpenseReports.Select(e => e.OwedToCreditCard).Sum());
+            this.NumberPending = PendingExpenseReports.Count();
+            this.AmountPending = Convert.ToDecimal(PendingExpenseReports.Select(e => e.Amount).Sum());
+            this.AmountOwedToEmployee = Convert.ToDecimal(PendingExpenseReports.Select(e => e.OwedToEmployee).Sum());
+            this.AmountOwedToCreditCard = Convert.ToDecimal(PendingExpenseReports.Select(e => e.OwedToCreditCard).Sum());
 
             return PendingExpenseReports;
         }
@@ -550,8 +550,8 @@ namespace Expenses.ViewModels
 
             }
 
-            this.numberWaitingApproval = WaitingForApprovalExpenseReports.Count();
-            this.amountWaitingApproval = Convert.ToDecimal(WaitingForApprovalExpenseReports.Select(e => e.Amount).Sum());
+            this.NumberWaitingApproval = WaitingForApprovalExpenseReports.Count();
+            this.AmountWaitingApproval = Convert.ToDecimal(WaitingForApprovalExpenseReports.Select(e => e.Amount).Sum());
 
             return WaitingForApprovalExpenseReports;
         }
@@ -742,15 +742,15 @@ namespace Expenses.ViewModels
         }
         /// <summary>
         /// Same year grouping as GroupApprovedExpenseReportsByAge, but over all reports in
-        /// ExpenseReports. It needs GetExpenseReports to have run first, and every report must have
-        /// a DateResolved.
+        /// ExpenseReports. It needs GetExpenseReports to have run first. Reports with no DateResolved
+        /// share one group with a null key.
         /// </summary>
         internal void GroupExpenseReportsByAge()
         {
             var expenseGroups =
                 from expenseReport in ExpenseReports
                 orderby expenseReport.DateResolved descending
-                group expenseReport by expenseReport.DateResolved.Value.Year into g
+                group expenseReport by expenseReport.DateResolved?.Year into g
                 select new { GroupName = g.Key, Count = g.Count(), Amount = g.Sum(e => e.Amount), Items = g };
             GroupedExpenseReports.Clear();
             GroupInfoList<object> groupInfoList = new GroupInfoList<object>();
