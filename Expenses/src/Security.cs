@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -19,7 +18,6 @@ namespace Expenses
                 DataToEncrypt = UTF8Encoding.UTF8.GetBytes(toEncrypt);
             }
 
-            AppSettingsReader ConfigurationReader = new AppSettingsReader();
             byte[] SecurityKey;
             if (useHashing)
             {
@@ -58,7 +56,6 @@ namespace Expenses
                 DataToDecrypt = Convert.FromBase64String(cipherString);
             }
 
-            AppSettingsReader ConfigurationReader = new AppSettingsReader();
             byte[] SecurityKey;
             if (useHashing)
             {
