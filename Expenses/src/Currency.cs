@@ -40,10 +40,10 @@ namespace Expenses
 
 		public void Save()
 		{
-			using (StreamWriter Input = new StreamWriter(CurrencyFile.FullName))
+			using (StreamWriter Output = new StreamWriter(CurrencyFile.FullName))
 			{
-				Input.WriteLine(LongName);
-				Input.WriteLine(Value.ToString());
+				Output.WriteLine(LongName);
+				Output.WriteLine(Value.ToString());
 			}
 		}
 

@@ -90,7 +90,7 @@ namespace Expenses
                 // match the employee fields keep their previous contents.
                 if (drEmp["EmployeeNum"].ToString() == this.txt_EmployeeNum.Text)
                 {
-                    this.txt_Firstname.Text = drEmp["Firstname"].ToString();
+                    this.txt_Firstname.Text = drEmp["FirstName"].ToString();
                     this.txt_Lastname.Text = drEmp["LastName"].ToString();
                     this.txtLineManager.Text = drEmp["LineManager"].ToString();
                     this.txtDepartment.Text = drEmp["Department"].ToString();
@@ -166,7 +166,7 @@ namespace Expenses
             this.txtValueVAT.Text = "";
         }
 
-        private void btnCopy_Click(System.Object sender, System.EventArgs e)
+        private void btnCopy_Click(object sender, EventArgs e)
         {
             // Clipboard.SetText throws on an empty string, so nothing is copied until a reference
             // has been generated.
