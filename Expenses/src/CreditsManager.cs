@@ -167,12 +167,12 @@ namespace Expenses
         }
         public static String[] GetCurrencyShortNames()
         {
-            String[] CurrencyLongNames = new String[NrCurrencies];
+            String[] CurrencyShortNames = new String[NrCurrencies];
             for (int i = 0; i < NrCurrencies; i++)
             {
-                CurrencyLongNames[i] = Currencies[i].ShortName;
+                CurrencyShortNames[i] = Currencies[i].ShortName;
             }
-            return CurrencyLongNames;
+            return CurrencyShortNames;
         }
 
         public static Chart.itemType[] GetAccountsForChart()

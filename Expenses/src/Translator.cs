@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Configuration.Assemblies;
 
 using System.IO;
 
@@ -122,10 +121,8 @@ namespace Expenses
         }
         private static void WriteLanguageFile(Control.ControlCollection toTranslate, StreamWriter NewLanguage)
         {
-            Control current;
-            foreach(Control var in toTranslate)
+            foreach(Control current in toTranslate)
             {
-                 current = var;
                 if (current.Text != "")
                     NewLanguage.WriteLine(current.Text + "=");
                 if (current.Controls.Count != 0)
