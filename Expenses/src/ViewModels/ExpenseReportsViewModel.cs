@@ -319,11 +319,10 @@ namespace Expenses.ViewModels
                                                         Status = (StatusType)report.Status,
                                                         EmployeeName = employeeName
                                                     };
-            ExpenseReportsViewModel erm = this;
             // Assigns a new collection instead of changing the old one, so views bound to
             // ExpenseReports get a property change and not item-level events.
-            erm.ExpenseReports = new ObservableCollection<ExpenseReportViewModel>(expenseReportViewModels);
-            return erm.ExpenseReports;
+            ExpenseReports = new ObservableCollection<ExpenseReportViewModel>(expenseReportViewModels);
+            return ExpenseReports;
         }
         /// <summary>
         /// Loads saved reports, sets the saved count and total, and colours each report by whether
@@ -600,15 +599,13 @@ namespace Expenses.ViewModels
         public async Task<decimal> GetAmountOwedToCreditCard(int employeeId)
         {
             ExpenseService.ExpenseServiceClient client = new ExpenseService.ExpenseServiceClient();
-            decimal amount = await client.GetAmountOwedToCreditCardAsync(employeeId);
-            return amount;
+            return await client.GetAmountOwedToCreditCardAsync(employeeId);
            
         }
         public async Task<decimal> GetAmountOwedToEmployee(int employeeId)
         {
             ExpenseService.ExpenseServiceClient client = new ExpenseService.ExpenseServiceClient();
-            decimal amount = await client.GetAmountOwedToEmployeeAsync(employeeId);
-            return amount;
+            return await client.GetAmountOwedToEmployeeAsync(employeeId);
             
         }
         /// <summary>
@@ -622,7 +619,7 @@ namespace Expenses.ViewModels
  
             ExpenseService.ExpenseServiceClient client = new ExpenseService.ExpenseServiceClient();
             List<ExpenseService.ExpenseItem> items = await client.GetExpenseItemsAsync(reportNumber);
-            int numLateItems = items.Where(item => DateTime.Today.Subtract(item.ExpenseDate).Days >= 45).Select(item => item.BilledAmount).Count();
+            int numLateItems = items.Where(item => DateTime.Today.Subtract(item.ExpenseDate).Days >= 45).Count();
             if (numLateItems > 0)
             {
                 return true;
@@ -637,8 +634,7 @@ namespace Expenses.ViewModels
         public async Task<string> GetEmployeeName(int employeeId)
         {
             ExpenseService.ExpenseServiceClient client = new ExpenseService.ExpenseServiceClient();
-            string name = await client.GetEmployeeNameAsync(employeeId);
-            return name;
+            return await client.GetEmployeeNameAsync(employeeId);
         }
 
         /// <summary>
@@ -683,7 +679,6 @@ namespace Expenses.ViewModels
                 select new { GroupName = g.Key, Count = g.Count(), Amount = g.Sum(e => e.Amount), Items = g };
             // Clears first so groups from an earlier sort are not mixed with the new ones.
             GroupedExpenseReports.Clear();
-            GroupInfoList<object> groupInfoList = new GroupInfoList<object>();
             foreach (var g in expenseGroups)
             {
                 GroupInfoList<object> info = new GroupInfoList<object>();
@@ -753,7 +748,6 @@ namespace Expenses.ViewModels
                 group expenseReport by expenseReport.DateResolved?.Year into g
                 select new { GroupName = g.Key, Count = g.Count(), Amount = g.Sum(e => e.Amount), Items = g };
             GroupedExpenseReports.Clear();
-            GroupInfoList<object> groupInfoList = new GroupInfoList<object>();
             foreach (var g in expenseGroups)
             {
                 GroupInfoList<object> info = new GroupInfoList<object>();
