@@ -9,38 +9,7 @@ namespace Expenses.Controls
 {
     public sealed partial class SnappedDatePicker : UserControl
     {
-        private EventHandler ch;
-        public event EventHandler DateChanged
-        {
-            add
-            {
-                EventHandler eventHandler = this.ch;
-                EventHandler eventHandler2;
-                do
-                {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    // Delegates are immutable, so Combine builds a new list, and the swap only
-                    // succeeds if no other thread replaced ch since it was read; otherwise the
-                    // loop retries with the newer value.
-                    eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ch, value2, eventHandler2);
-                }
-                while (eventHandler != eventHandler2);
-            }
-            remove
-            {
-                EventHandler eventHandler = this.ch;
-                EventHandler eventHandler2;
-                do
-                {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    // Same retry pattern as add, so a concurrent add or remove is never lost.
-                    eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ch, value2, eventHandler2);
-                }
-                while (eventHandler != eventHandler2);
-            }
-        }
+        public event EventHandler DateChanged;
 
         private DateTime date;
 
@@ -150,7 +119,7 @@ namespace Expenses.Controls
                 this.date = new DateTime(Convert.ToInt32(YearComboBox.SelectedValue),
                 MonthComboBox.SelectedIndex + 1,
                 DayComboBox.SelectedIndex + 1);
-                if (ch != null) ch(this, EventArgs.Empty);         
+                if (DateChanged != null) DateChanged(this, EventArgs.Empty);         
             }
         }
 
@@ -164,7 +133,7 @@ namespace Expenses.Controls
             this.date = new DateTime(Convert.ToInt32(YearComboBox.SelectedValue),
                 MonthComboBox.SelectedIndex + 1,
                 DayComboBox.SelectedIndex + 1);
-            if (ch != null) ch(this, EventArgs.Empty);          
+            if (DateChanged != null) DateChanged(this, EventArgs.Empty);          
         }
 
         private void DayComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -180,7 +149,7 @@ namespace Expenses.Controls
                 this.date = new DateTime(Convert.ToInt32(YearComboBox.SelectedValue),
                     MonthComboBox.SelectedIndex + 1,
                     DayComboBox.SelectedIndex + 1);
-                if (ch != null) ch(this, EventArgs.Empty);
+                if (DateChanged != null) DateChanged(this, EventArgs.Empty);
             }
         }
 
